@@ -12,6 +12,10 @@ namespace NetworkMoniteringnitWellatia4.Tests
             {
                 Assert.True(window.screen("ViewSettingControl").Visible);
                 Assert.False(window.screen("WebAccessControl").Visible);
+                // The camera list holds its last row (row 16, bottom right).
+                Control cameraList = window.control<Control>("ViewSettingControl", "viewerSettingControl");
+                Control lastSlot = window.control<Control>("ViewSettingControl", "cmbViewerPosition16");
+                Assert.True(lastSlot.Right <= cameraList.Width && lastSlot.Bottom <= cameraList.Height);
 
                 window.click(null, "btnWebSetting");
                 Assert.False(window.screen("ViewSettingControl").Visible);
