@@ -121,6 +121,7 @@ namespace NetworkMoniteringnitWellatia4 {
                 } else {
                     bret = false;
                 }
+                fc.Dispose();
             }
             return bret;
         }

@@ -82,6 +82,7 @@ namespace NetworkMoniteringnitWellatia4
                 {
                     ret = false;
                 }
+                dlgConfirmation.Dispose();
             }
 
             return ret;
