@@ -52,10 +52,10 @@ namespace NetworkMoniteringnitWellatia4
         /// </summary>
         public void initControls()
         {
-            // The row count comes from the setting and is not checked against the sixteen rows the
-            // designer creates.
+            // All sixteen rows the designer creates are reset; those past the setting's row count
+            // are hidden.
             int maxCameraNumber = getMaxCameraNumber();
-            for (int i = 1; i <= maxCameraNumber; i++)
+            for (int i = 1; i <= 16; i++)
             {
                 string lblCameraNoName = string.Format("lblCameraNo{0}", i.ToString());
                 string lblCameraName = string.Format("lblCameraName{0}", i.ToString());
