@@ -58,6 +58,7 @@ namespace NetworkMoniteringnitWellatia4
                 try
                 {
                     int num2 = int.Parse(num);
+                    if (num2 < 0 || num2 > 255) return false;
                 }
                 catch
                 {
