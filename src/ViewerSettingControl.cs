@@ -17,12 +17,12 @@ namespace NetworkMoniteringnitWellatia4
         {
             get
             {
-                return doValueChecke;
+                return doValueCheck;
             }
 
             set
             {
-                doValueChecke = value;
+                doValueCheck = value;
             }
         }
 
@@ -30,7 +30,7 @@ namespace NetworkMoniteringnitWellatia4
         /// Starts false, so the SelectedIndexChanged events raised while the panel is loaded leave
         /// the labels in their normal colours.
         /// </summary>
-        private bool doValueChecke = false;
+        private bool doValueCheck = false;
 
         public ViewerSettingControl()
         {
@@ -125,8 +125,8 @@ namespace NetworkMoniteringnitWellatia4
             {
                 string lblCameraName = string.Format("lblCameraName{0}", (i + 1).ToString());
                 string lblCameraMac = string.Format("lblCameraMac{0}", (i + 1).ToString());
-                string cmbViewerPostionName = string.Format("cmbViewerPosition{0}", (i + 1).ToString());
-                ComboBox cmb = (ComboBox)Controls[cmbViewerPostionName];
+                string cmbViewerPositionName = string.Format("cmbViewerPosition{0}", (i + 1).ToString());
+                ComboBox cmb = (ComboBox)Controls[cmbViewerPositionName];
                 Label lblName = (Label)this.Controls[lblCameraName];
                 Label lblMac = (Label)this.Controls[lblCameraMac];
                 lblName.Text = cameraConfig[i].Name;
@@ -213,7 +213,7 @@ namespace NetworkMoniteringnitWellatia4
                 {
                     if (!lblName.Text.Equals(""))
                     {
-                        mac = macAddressGenerator.GenarateMacAdress();
+                        mac = macAddressGenerator.GenerateMacAddress();
                     }
 
                 }
@@ -232,7 +232,7 @@ namespace NetworkMoniteringnitWellatia4
         public bool hasSameViewPosition()
         {
             bool result = false;
-            if (doValueChecke)
+            if (doValueCheck)
             {
                 int maxCameraNumber = getMaxCameraNumber();
                 // arrCnt[i] counts how many other rows share row i's slot. For example, if rows 2

@@ -10,7 +10,7 @@ namespace NetworkMoniteringnitWellatia4
         /// Returns a random locally administered unicast MAC address in the camera list's form,
         /// such as "02:1A:2B:3C:4D:5E".
         /// </summary>
-        public static string GenarateMacAdress()
+        public static string GenerateMacAddress()
         {
             byte[] bytes = new byte[6];
             random.NextBytes(bytes);
