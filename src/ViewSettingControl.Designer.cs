@@ -314,7 +314,7 @@ namespace NetworkMoniteringnitWellatia4{
             // 
             // picBoxCameraViewSetting
             // 
-            this.picBoxCameraViewSetting.Image = global::NetworkMoniteringnitWellatia4. Properties.Resources.CameraViewSettingSubIcon;
+            this.picBoxCameraViewSetting.Image = global::NetworkMoniteringnitWellatia4.Properties.Resources.CameraViewSettingSubIcon;
             this.picBoxCameraViewSetting.Location = new System.Drawing.Point(5, 2);
             this.picBoxCameraViewSetting.Name = "picBoxCameraViewSetting";
             this.picBoxCameraViewSetting.Size = new System.Drawing.Size(25, 25);

@@ -63,7 +63,7 @@ namespace NetworkMoniteringnitWellatia4
                 string cmbViewerPositionName = string.Format("cmbViewerPosition{0}", i.ToString());
                 ((Label)this.Controls[lblCameraNoName]).Text = i.ToString();
                 ((Label)this.Controls[lblCameraName]).Text = "";
-                ((Label)this.Controls[lblCameraName]).BackColor = Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+                ((Label)this.Controls[lblCameraName]).BackColor = Color.FromArgb(255, 224, 192);
                 ((Label)this.Controls[lblCameraName]).ForeColor = Color.Black;
                 ((Label)this.Controls[lblCameraMac]).Text = "";
                 ((ComboBox)this.Controls[cmbViewerPositionName]).Items.Clear();
@@ -286,7 +286,7 @@ namespace NetworkMoniteringnitWellatia4
                     {
                         // This is the same colour initControls and the designer give the name
                         // labels.
-                        lblName.BackColor = Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+                        lblName.BackColor = Color.FromArgb(255, 224, 192);
                         lblName.ForeColor = Color.Black;
                     }
                 }
@@ -404,7 +404,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName1
             // 
-            this.lblCameraName1.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName1.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName1.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName1.Location = new System.Drawing.Point(41, 34);
             this.lblCameraName1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -428,7 +428,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName2
             // 
-            this.lblCameraName2.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName2.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName2.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName2.Location = new System.Drawing.Point(41, 61);
             this.lblCameraName2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -452,7 +452,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName3
             // 
-            this.lblCameraName3.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName3.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName3.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName3.Location = new System.Drawing.Point(41, 88);
             this.lblCameraName3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -476,7 +476,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName4
             // 
-            this.lblCameraName4.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName4.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName4.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName4.Location = new System.Drawing.Point(41, 115);
             this.lblCameraName4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -500,7 +500,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName5
             // 
-            this.lblCameraName5.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName5.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName5.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName5.Location = new System.Drawing.Point(41, 142);
             this.lblCameraName5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -524,7 +524,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName6
             // 
-            this.lblCameraName6.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName6.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName6.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName6.Location = new System.Drawing.Point(41, 169);
             this.lblCameraName6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -548,7 +548,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName7
             // 
-            this.lblCameraName7.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName7.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName7.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName7.Location = new System.Drawing.Point(41, 196);
             this.lblCameraName7.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -572,7 +572,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName8
             // 
-            this.lblCameraName8.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName8.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName8.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName8.Location = new System.Drawing.Point(41, 223);
             this.lblCameraName8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -820,7 +820,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName9
             // 
-            this.lblCameraName9.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName9.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName9.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName9.Location = new System.Drawing.Point(369, 34);
             this.lblCameraName9.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -844,7 +844,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName13
             // 
-            this.lblCameraName13.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName13.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName13.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName13.Location = new System.Drawing.Point(369, 142);
             this.lblCameraName13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -964,7 +964,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName10
             // 
-            this.lblCameraName10.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName10.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName10.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName10.Location = new System.Drawing.Point(369, 61);
             this.lblCameraName10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -976,7 +976,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName14
             // 
-            this.lblCameraName14.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName14.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName14.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName14.Location = new System.Drawing.Point(369, 169);
             this.lblCameraName14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -1012,7 +1012,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName11
             // 
-            this.lblCameraName11.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName11.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName11.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName11.Location = new System.Drawing.Point(369, 88);
             this.lblCameraName11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -1024,7 +1024,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName15
             // 
-            this.lblCameraName15.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName15.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName15.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName15.Location = new System.Drawing.Point(369, 196);
             this.lblCameraName15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -1060,7 +1060,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName12
             // 
-            this.lblCameraName12.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName12.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName12.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName12.Location = new System.Drawing.Point(369, 115);
             this.lblCameraName12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
@@ -1072,7 +1072,7 @@ namespace NetworkMoniteringnitWellatia4
             // 
             // lblCameraName16
             // 
-            this.lblCameraName16.BackColor = System.Drawing.Color.FromArgb(Color.FromArgb(255, 224, 192).ToArgb());
+            this.lblCameraName16.BackColor = System.Drawing.Color.FromArgb(255, 224, 192);
             this.lblCameraName16.Font = new System.Drawing.Font("メイリオ", 9.75f, System.Drawing.FontStyle.Bold);
             this.lblCameraName16.Location = new System.Drawing.Point(369, 223);
             this.lblCameraName16.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
