@@ -51,8 +51,8 @@ namespace NetworkMoniteringnitWellatia4 {
             // are switched back on only after the config values are applied.
             viewerSettingControl.DoValueCheck = false;
             initControls();
-            iniViewerConfig();
-            // The order matters: iniViewerConfig must create the receiving objects sized to
+            initViewerConfig();
+            // The order matters: initViewerConfig must create the receiving objects sized to
             // getMaxCameraNumber before readViewerConfig fills them, and the combos must already
             // hold their items before setControlDataFromConfig searches them for the stored
             // values.
@@ -166,14 +166,14 @@ namespace NetworkMoniteringnitWellatia4 {
                 string message = "";
                 if (validateViewerSettingInput(ref message)) {
                     if (m_main.saveAs() == DialogResult.OK) {
-                        ViewerConfig viewerConfig; viewerConfig = new ViewerConfig();
-                        ViewerDetailConfig viewrDetailConfig; viewrDetailConfig = new ViewerDetailConfig();
+                        ViewerConfig viewerConfig = new ViewerConfig();
+                        ViewerDetailConfig viewerDetailConfig = new ViewerDetailConfig();
                         // The values are read from the controls into fresh objects, so the loaded
                         // viewerConfig field stays as the baseline until initializeControls
                         // reloads it after the save.
-                        setConfigOutDataForView(ref viewerConfig, ref viewrDetailConfig);
+                        setConfigOutDataForView(ref viewerConfig, ref viewerDetailConfig);
                         m_main.writeViewerConfig(viewerConfig);
-                        m_main.writeViewerDetailConfig(viewrDetailConfig);
+                        m_main.writeViewerDetailConfig(viewerDetailConfig);
                         // The archive is written only after both config files; initializeControls
                         // then reloads so the next change check compares against what was just
                         // saved.
@@ -236,7 +236,7 @@ namespace NetworkMoniteringnitWellatia4 {
         /// <summary>
         /// コンフィグファイルから読み込んだ求めるカメラ台数分のViewerConfigを初期化する
         /// </summary>
-        private void iniViewerConfig() {
+        private void initViewerConfig() {
             List<ViewerCameraInfo> viewerCameraInfo = new List<ViewerCameraInfo>();
             cameraConfig = new List<CameraInfo>();
             // One empty entry per camera slot, so readViewerConfig has a place for every position
@@ -258,15 +258,15 @@ namespace NetworkMoniteringnitWellatia4 {
         /// unchanged when no row matches; if more than one row matches, the last one wins.
         /// </summary>
         private void setComboItemFromDataset(string itemKey, ComboBox cmbObj, DataRow[] setDataRows, ref int defaultIndex) {
-            string key = string.Format("{0}Default", itemKey); ;
-            DataRow defalutRow = m_main.dsAileConfig.getViewerSettingDefaultItems(key); //Distribution用デフォルト値を取得
+            string key = string.Format("{0}Default", itemKey);
+            DataRow defaultRow = m_main.dsAileConfig.getViewerSettingDefaultItems(key); //Distribution用デフォルト値を取得
             DictionaryEntry deDefault = new DictionaryEntry();
             int i = 0;
 
             cmbObj.Items.Clear();
 
             foreach (DataRow row in setDataRows) {
-                string defaultValue = defalutRow["Value"].ToString();
+                string defaultValue = defaultRow["Value"].ToString();
                 string displayName = row["Name"].ToString();
                 if (row["Value"].ToString().Equals(defaultValue)) {
                     //Defaultに設定されているのは画面上、値に＊を付けて表示する
@@ -429,29 +429,29 @@ namespace NetworkMoniteringnitWellatia4 {
         private void setConfigOutDataForView(ref ViewerConfig viewerConfig, ref ViewerDetailConfig viewerDetailConfig) {
             // Empty entries stand in when a combo has no selection, so showInfo and viewerSplit
             // become "" in that case.
-            DictionaryEntry item = new DictionaryEntry("", "");
-            DictionaryEntry item2 = new DictionaryEntry("", "");
-            DictionaryEntry item3 = new DictionaryEntry("", "");
+            DictionaryEntry showInfoItem = new DictionaryEntry("", "");
+            DictionaryEntry viewerSplitItem = new DictionaryEntry("", "");
+            DictionaryEntry sequenceItem = new DictionaryEntry("", "");
             DictionaryEntry liveviewFittingItem = new DictionaryEntry("", "");
             DictionaryEntry partingLineSizeItem = new DictionaryEntry("", "");
             DictionaryEntry startMonitorItem = new DictionaryEntry("", "");
             if (this.cmbShowInfo.SelectedItem != null) {
-                item = (DictionaryEntry)this.cmbShowInfo.SelectedItem;
+                showInfoItem = (DictionaryEntry)this.cmbShowInfo.SelectedItem;
             }
             if (this.cmbViewerSplit.SelectedItem != null) {
-                item2 = (DictionaryEntry)this.cmbViewerSplit.SelectedItem;
+                viewerSplitItem = (DictionaryEntry)this.cmbViewerSplit.SelectedItem;
             }
             if (this.cmbMultiOrMono.SelectedItem != null) {
-                item3 = (DictionaryEntry)this.cmbMultiOrMono.SelectedItem;
+                sequenceItem = (DictionaryEntry)this.cmbMultiOrMono.SelectedItem;
             }
 
             //画面に表示する項目表示の有無
-            viewerConfig.showInfo = item.Value.ToString();
+            viewerConfig.showInfo = showInfoItem.Value.ToString();
             //多画面分割の分割サイズ
-            viewerConfig.viewerSplit = item2.Value.ToString();
+            viewerConfig.viewerSplit = viewerSplitItem.Value.ToString();
             //多画面or表示モードのモード
             //文字列のままViewerの初期設定ファイルに出力
-            dsSettings.SequenceModeRow setRow = m_main.dsAileConfig.getSequenceModeItem(Int32.Parse(item3.Value.ToString()), 1);
+            dsSettings.SequenceModeRow setRow = m_main.dsAileConfig.getSequenceModeItem(Int32.Parse(sequenceItem.Value.ToString()), 1);
             viewerConfig.viewerMode = setRow["Value"].ToString();
             //シーケンスレート
             viewerConfig.seqTime = UtilString.TrimHeadZeroString(this.txtBoxSecond.Text);
