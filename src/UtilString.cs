@@ -57,8 +57,8 @@ namespace NetworkMoniteringnitWellatia4
             {
                 try
                 {
-                    int num2 = int.Parse(num);
-                    if (num2 < 0 || num2 > 255) return false;
+                    int number = int.Parse(num);
+                    if (number < 0 || number > 255) return false;
                 }
                 catch
                 {

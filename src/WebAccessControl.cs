@@ -198,8 +198,7 @@ namespace NetworkMoniteringnitWellatia4
             if (dlgConfirmation.ShowDialog() == DialogResult.OK)
             {
                 // ▼181208 Validateチェック追加
-                bool foo = validateWebAccessUser(this.txtWebUserName.Text, this.txtWebPassword.Text, this.txtWebPassword_conf.Text, ref message);
-                if (foo)
+                if (validateWebAccessUser(this.txtWebUserName.Text, this.txtWebPassword.Text, this.txtWebPassword_conf.Text, ref message))
                 {
                     if (this.m_main.saveAs() == DialogResult.OK)
                     {
